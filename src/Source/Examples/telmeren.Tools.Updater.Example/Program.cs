@@ -10,7 +10,7 @@ namespace telmeren.Tools {
 
          var currentFolder = global::System.IO.Directory.GetCurrentDirectory();
          var repo = new RepoInfo();
-         repo.LocalPath = global::System.IO.Path.TrimEndingDirectorySeparator(PathUtilities.ToAbsolutePath(args[0], currentFolder));
+         repo.LocalPath = PathUtilities.ToAbsolutePath(args[0], currentFolder);
 
          for (int i = 1; i < args.Length; ++i) {
             var manifest = new PackageManifest();

@@ -27,6 +27,7 @@ namespace telmeren.Tools {
          var expected = global::System.IO.Path.Combine("..", "c", "f.txt");
 
          global::Xunit.Assert.Equal(expected, PathUtilities.ToRelativePath(Under("a", "b", "c", "f.txt"), Under("a", "b", "d")));
+         global::Xunit.Assert.Equal(expected, PathUtilities.ToRelativePath(Under("a", "b", "c", "f.txt"), Under("a", "b", "d") + global::System.IO.Path.DirectorySeparatorChar));
       }
 
       [global::Xunit.Fact]

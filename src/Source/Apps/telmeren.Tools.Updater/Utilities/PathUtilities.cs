@@ -25,7 +25,7 @@ namespace telmeren.Tools {
       ) {
          // Get the directories.
          var absoluteDirectories = absolutePath.Split(global::System.IO.Path.DirectorySeparatorChar);
-         var relativeDirectories = relativeTo.Split(global::System.IO.Path.DirectorySeparatorChar);
+         var relativeDirectories = relativeTo.TrimEnd(global::System.IO.Path.DirectorySeparatorChar).Split(global::System.IO.Path.DirectorySeparatorChar);
 
          // Find the common directory level.
          var commonDirectorLevel = GetCommonDirectoryLevel(absoluteDirectories, relativeDirectories);
